@@ -1,7 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Collections.Generic;
 using System.Runtime.Serialization;
 using IXVEVO.OBRANO.Contract;
 using IXVEVO.OBRANO.Contract.Exception;
