@@ -14,12 +14,6 @@ namespace IXVEVO.OBRANO.Example
     {
         public static int Main(string[] args)
         {
-            if (args.Length < 2)
-            {
-                Console.Error.WriteLine("Usage: dotnet run --project example -- <csr.pem> <validity days> [Type:name ...]");
-                return 2;
-            }
-
             BasicConfigurator.Configure(LogManager.GetRepository(typeof(Program).Assembly));
             IPkiProvider provider = new LocalCaProvider();
             provider.Initialize(LogManager.GetLogger(typeof(LocalCaProvider)));
