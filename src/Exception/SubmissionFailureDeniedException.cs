@@ -4,7 +4,7 @@ using System;
 namespace IXVEVO.OBRANO.Contract.Exception
 {
     /// <summary>
-    /// Submission reached the authority and was denied. The class name differs from its file name.
+    /// Submission reached the authority and was denied.
     /// </summary>
     [Serializable]
     public class SubmissionFailureDeniedException : PkiProviderException
